@@ -4,6 +4,7 @@ using System.Data.OleDb;
 using System.Drawing;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
+using TELVEVIO;
 
 namespace R_A
 {
@@ -100,7 +101,7 @@ namespace R_A
                 connexion();
                 // OLE DB binds parameters by position, not by name, so the AddWithValue calls
                 // below must follow the placeholder order.
-                commande = new OleDbCommand("Insert Into Client (nom, prenom, dateInscription, adresse, cp, ville, dateNaissance, mail, telephone) values (@nom, @prenom, @date, @adresse, @cp, @ville, dateNaissance, @mail, @telephone);", Connexion);
+                commande = new OleDbCommand("Insert Into Client (nom, prenom, dateInscription, adresse, cp, ville, dateNaissance, mail, telephone) values (@nom, @prenom, @date, @adresse, @cp, @ville, @dateNaissance, @mail, @telephone);", Connexion);
                 commande.Parameters.AddWithValue("@nom", tb_newClient_nom.Text);
                 commande.Parameters.AddWithValue("@prenom", tb_newClient_prenom.Text);
                 // The registration date is stored as dd/MM/yyyy text, not as a DateTime value.

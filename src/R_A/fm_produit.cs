@@ -4,6 +4,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 using System.Data.OleDb;
+using TELVEVIO;
 
 namespace R_A
 {
@@ -55,11 +56,10 @@ namespace R_A
             DialogResult btnEnvoi = MessageBox.Show("Avez-vous fini cette réception ?", "Attention !", MessageBoxButtons.YesNo, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button2);
             if (btnEnvoi == DialogResult.Yes)
             {
-                // The sales form is shown before this one closes, and that close then goes through
-                // the confirmation in OnClosing.
+                // The sales form is shown and this one hidden, like every other screen.
                 fm_vente vente = new fm_vente();
                 vente.Show();
-                this.Close();
+                this.Hide();
             }
 
         }
@@ -86,7 +86,7 @@ namespace R_A
       
         private void btn_produitAjouterReas_Click(object sender, EventArgs e)
         {
-
+            tb_produitRefReassor_KeyPress(sender, new KeyPressEventArgs((char)Keys.Return));
         }
 
         private void dataGrid_Produit_CellContentClick(object sender, DataGridViewCellEventArgs e)
@@ -179,7 +179,7 @@ namespace R_A
                 fm_vente vente = new fm_vente();
                 vente.Show();
 
-                this.Close();
+                this.Hide();
             }
       
         }
@@ -192,6 +192,9 @@ namespace R_A
             tb_produitQteTotal.Text = "0";
             foreach (DataGridViewRow grid_row2 in dataGrid_Produit.Rows)
             {
+                // Under Mono, Rows.Add raises RowsAdded, then CellValueChanged cell by cell, before
+                // the new row's quantity (column 7) is set; such a row counts once it is.
+                if (grid_row2.Cells[7].Value == null) continue;
                 // Each row adds purchase price HT (column 4) times quantity (column 7), and the
                 // running total is reformatted to two decimals each time. For example, 2.50 x 4
                 // followed by 1.20 x 3 gives 10.00, then 13.60. The quantity total adds column 7
@@ -211,6 +214,9 @@ namespace R_A
             tb_produitQteTotal.Text = "0";
             foreach (DataGridViewRow grid_row2 in dataGrid_Produit.Rows)
             {
+                // Under Mono, Rows.Add raises RowsAdded, then CellValueChanged cell by cell, before
+                // the new row's quantity (column 7) is set; such a row counts once it is.
+                if (grid_row2.Cells[7].Value == null) continue;
                 tb_produitPrixTotal.Text = Convert.ToString(Convert.ToDouble(tb_produitPrixTotal.Text) + Convert.ToDouble(grid_row2.Cells[4].Value.ToString()) * Convert.ToDouble(grid_row2.Cells[7].Value.ToString()));
                 double retour = Convert.ToDouble(tb_produitPrixTotal.Text);
                 tb_produitPrixTotal.Text = retour.ToString("0.00");
@@ -226,6 +232,9 @@ namespace R_A
             tb_produitQteTotal.Text = "0";
             foreach (DataGridViewRow grid_row2 in dataGrid_Produit.Rows)
             {
+                // Under Mono, Rows.Add raises RowsAdded, then CellValueChanged cell by cell, before
+                // the new row's quantity (column 7) is set; such a row counts once it is.
+                if (grid_row2.Cells[7].Value == null) continue;
                 tb_produitPrixTotal.Text = Convert.ToString(Convert.ToDouble(tb_produitPrixTotal.Text) + Convert.ToDouble(grid_row2.Cells[4].Value.ToString()) * Convert.ToDouble(grid_row2.Cells[7].Value.ToString()));
                 double retour = Convert.ToDouble(tb_produitPrixTotal.Text);
                 tb_produitPrixTotal.Text = retour.ToString("0.00");
@@ -323,14 +332,14 @@ namespace R_A
             {
                 fm_gestion gestion = new fm_gestion();
                 gestion.Show();
-                this.Close();
+                this.Hide();
             }
 
         }
 
         /// <summary>
-        /// Any close, including this.Close() after switching screens, asks for confirmation. Yes
-        /// ends the whole application through Application.Exit, and No cancels the close.
+        /// Closing the window asks for confirmation. Yes ends the whole application through
+        /// Application.Exit, and No cancels the close.
         /// </summary>
         protected override void OnClosing(CancelEventArgs e)
         {

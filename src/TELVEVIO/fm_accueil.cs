@@ -134,7 +134,7 @@ namespace TELVEVIO
 			MessageBox.Show("Fichier de mise à jour généré");
 			try
 			{
-				FtpUpload(new Uri("ftp://ftpperso.free.fr"), new System.Net.NetworkCredential("nom", "mdp"), new System.IO.FileInfo("produit.sql"));
+				FtpUpload(new Uri(System.Configuration.ConfigurationManager.AppSettings["serveurFtp"]), new System.Net.NetworkCredential("nom", "mdp"), new System.IO.FileInfo("produit.sql"));
 				MessageBox.Show("fichier upload");
 			}
 			catch
@@ -216,7 +216,6 @@ namespace TELVEVIO
 			btn_journalVente.TabIndex = 5;
 			btn_journalVente.Text = "Journal de vente";
 			btn_journalVente.UseVisualStyleBackColor = true;
-			btn_journalVente.Visible = false;
 			btn_journalVente.Click += btn_journalVente_Click;
 			btn_MAJBD.Location = new Point(15, 286);
 			btn_MAJBD.Name = "btn_MAJBD";
@@ -224,7 +223,6 @@ namespace TELVEVIO
 			btn_MAJBD.TabIndex = 1;
 			btn_MAJBD.Text = "Mise à jour en ligne";
 			btn_MAJBD.UseVisualStyleBackColor = true;
-			btn_MAJBD.Visible = false;
 			btn_MAJBD.Click += btn_MAJBD_Click;
 			btn_resultatReception.Location = new Point(447, 273);
 			btn_resultatReception.Name = "btn_resultatReception";
@@ -232,7 +230,6 @@ namespace TELVEVIO
 			btn_resultatReception.TabIndex = 4;
 			btn_resultatReception.Text = "Résultat Réception";
 			btn_resultatReception.UseVisualStyleBackColor = true;
-			btn_resultatReception.Visible = false;
 			btn_resultatReception.Click += btn_resultatReception_Click;
 			btn_resultatVente.Location = new Point(673, 271);
 			btn_resultatVente.Name = "btn_resultatVente";
@@ -240,7 +237,6 @@ namespace TELVEVIO
 			btn_resultatVente.TabIndex = 3;
 			btn_resultatVente.Text = "Resultat Vente";
 			btn_resultatVente.UseVisualStyleBackColor = true;
-			btn_resultatVente.Visible = false;
 			btn_resultatVente.Click += btn_resultatVente_Click;
 			btn_accueil_stock.Location = new Point(906, 271);
 			btn_accueil_stock.Name = "btn_accueil_stock";

@@ -52,6 +52,7 @@ namespace TELVEVIO
             this.tb_produitReference = new System.Windows.Forms.TextBox();
             this.tb_produitGencode = new System.Windows.Forms.TextBox();
             this.btn_GestionProduitAccueil = new System.Windows.Forms.Button();
+            this.btn_ajoutDesignation = new System.Windows.Forms.Button();
             this.gb_gestionProduitAjouter = new System.Windows.Forms.GroupBox();
             this.dataGridView1 = new System.Windows.Forms.DataGridView();
             this.groupBox2.SuspendLayout();
@@ -270,6 +271,16 @@ namespace TELVEVIO
             this.btn_GestionProduitAccueil.UseVisualStyleBackColor = true;
             this.btn_GestionProduitAccueil.Click += new System.EventHandler(this.btn_GestionProduitAccueil_Click);
             // 
+            // btn_ajoutDesignation
+            // 
+            this.btn_ajoutDesignation.Location = new System.Drawing.Point(898, 54);
+            this.btn_ajoutDesignation.Name = "btn_ajoutDesignation";
+            this.btn_ajoutDesignation.Size = new System.Drawing.Size(150, 30);
+            this.btn_ajoutDesignation.TabIndex = 21;
+            this.btn_ajoutDesignation.Text = "Nouvelle désignation";
+            this.btn_ajoutDesignation.UseVisualStyleBackColor = true;
+            this.btn_ajoutDesignation.Click += new System.EventHandler(this.btn_ajoutDesignation_Click);
+            // 
             // gb_gestionProduitAjouter
             // 
             this.gb_gestionProduitAjouter.Controls.Add(this.tb_produitPrixVente);
@@ -310,6 +321,7 @@ namespace TELVEVIO
             this.Controls.Add(this.dataGridView1);
             this.Controls.Add(this.gb_gestionProduitAjouter);
             this.Controls.Add(this.btn_GestionProduitAccueil);
+            this.Controls.Add(this.btn_ajoutDesignation);
             this.Controls.Add(this.groupBox2);
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.Name = "fm_gestionProduit";

@@ -18,6 +18,7 @@ namespace TELVEVIO
         OleDbCommand commande;
         private GroupBox groupBox2;
         private Button btn_produitAjouterNewProd;
+        private Button btn_ajoutDesignation;
         private Label lb_nom;
         public ComboBox cb_produitDesignation;
         public ComboBox cb_produitIdDesignation;
@@ -45,7 +46,7 @@ namespace TELVEVIO
         private void btn_ajoutDesignation_Click(object sender, EventArgs e) /* Ouvre la fiche de gestion des désignations */
         {
             fm_gestionDesignation pge = new fm_gestionDesignation();
-            pge.Show();
+            pge.ShowDialog();
             string connectionString = "Provider=Microsoft.ACE.OLEDB.12.0;Data Source=raar.accdb";
             Connexion = new OleDbConnection(connectionString);
             Connexion.Open();

@@ -36,9 +36,9 @@ namespace TELVEVIO
             tb_historiqueClientInfoClient.Text = rd.GetValue(0).ToString() + " " + rd.GetValue(1).ToString() + " " + rd.GetValue(2).ToString();
             rd.Dispose();
 
-            // The join with detailSortie returns one row per sale line, so a sale with several
-            // lines produces several header rows in the grid.
-            commande = new OleDbCommand("Select dateSortie, Sortie.id From Sortie Inner Join detailSortie on Sortie.id = detailSortie.idSortie Where idClient = @idClient Order By dateSortie desc", Connexion);
+            // The join with detailSortie returns one row per sale line; Distinct keeps one header
+            // row per sale, the latest first.
+            commande = new OleDbCommand("Select Distinct dateSortie, Sortie.id From Sortie Inner Join detailSortie on Sortie.id = detailSortie.idSortie Where idClient = @idClient Order By dateSortie desc, Sortie.id desc", Connexion);
             commande.Parameters.AddWithValue("@idClient", tb_historiqueClientId.Text);
             OleDbDataReader rd1 = commande.ExecuteReader();
             while (rd1.Read())

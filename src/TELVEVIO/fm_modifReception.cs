@@ -151,9 +151,10 @@ namespace TELVEVIO
         }
 
         /// <summary>
-        /// On Yes, every detailEntree row of the receipt is deleted and each grid row is
-        /// reinserted. The full quantity of each row, including rows loaded from the receipt, is
-        /// added to that product's stock. Answering No only opens and closes the connection.
+        /// On Yes, the quantities of the receipt's stored detailEntree rows are taken back from
+        /// stock, those rows are deleted and each grid row is reinserted with its quantity added
+        /// to stock, so the stock counts the receipt's lines once. Answering No only opens and
+        /// closes the connection.
         /// </summary>
         private void btn_ModifReceptionValider_Click(object sender, EventArgs e)
         {
@@ -162,6 +163,18 @@ namespace TELVEVIO
 
             if (btnValider == DialogResult.Yes)
             {
+                commande = new OleDbCommand("Select reference, qte From detailEntree Where idEntree = @idEntree;", Connexion);
+                commande.Parameters.AddWithValue("@idEntree", tb_modifReceptionId.Text);
+                OleDbDataReader anciennes = commande.ExecuteReader();
+                while (anciennes.Read())
+                {
+                    commande = new OleDbCommand("Update Produit Set qte = qte - @qte Where reference = @reference", Connexion);
+                    commande.Parameters.AddWithValue("@qte", anciennes.GetValue(1));
+                    commande.Parameters.AddWithValue("@reference", anciennes.GetValue(0).ToString());
+                    commande.ExecuteNonQuery();
+                }
+                anciennes.Close();
+
                 commande = new OleDbCommand("Delete From DetailEntree Where idEntree = @idEntree;", Connexion);
                 commande.Parameters.AddWithValue("@idEntree", tb_modifReceptionId.Text);
                 commande.ExecuteNonQuery();
@@ -231,6 +244,9 @@ namespace TELVEVIO
 
             foreach (DataGridViewRow dgv in dgv_modifReceptionProduit.Rows)
             {
+                // Under Mono, Rows.Add raises RowsAdded, then CellValueChanged cell by cell, before
+                // the new row's quantity (cell 7) is set; such a row counts once it is.
+                if (dgv.Cells[7].Value == null) continue;
                 // Total HT is the sum of purchase price HT times quantity. Example: 2.50 × 4 +
                 // 1.20 × 3 = 13.60. Values are parsed with the current culture, so the decimal
                 // separator must match it.
@@ -257,6 +273,9 @@ namespace TELVEVIO
 
             foreach (DataGridViewRow dgv in dgv_modifReceptionProduit.Rows)
             {
+                // Under Mono, Rows.Add raises RowsAdded, then CellValueChanged cell by cell, before
+                // the new row's quantity (cell 7) is set; such a row counts once it is.
+                if (dgv.Cells[7].Value == null) continue;
                 tb_modifReceptionPrixHTTotal.Text = Convert.ToString(Convert.ToDouble(tb_modifReceptionPrixHTTotal.Text) + (Convert.ToDouble(dgv.Cells[4].Value.ToString()) * Convert.ToDouble(dgv.Cells[7].Value.ToString())));
                 EnTemp = Convert.ToDouble(tb_modifReceptionPrixHTTotal.Text);
                 tb_modifReceptionPrixHTTotal.Text = EnTemp.ToString("0.00");
@@ -277,6 +296,9 @@ namespace TELVEVIO
 
             foreach (DataGridViewRow dgv in dgv_modifReceptionProduit.Rows)
             {
+                // Under Mono, Rows.Add raises RowsAdded, then CellValueChanged cell by cell, before
+                // the new row's quantity (cell 7) is set; such a row counts once it is.
+                if (dgv.Cells[7].Value == null) continue;
                 tb_modifReceptionPrixHTTotal.Text = Convert.ToString(Convert.ToDouble(tb_modifReceptionPrixHTTotal.Text) + (Convert.ToDouble(dgv.Cells[4].Value.ToString()) * Convert.ToDouble(dgv.Cells[7].Value.ToString())));
                 EnTemp = Convert.ToDouble(tb_modifReceptionPrixHTTotal.Text);
                 tb_modifReceptionPrixHTTotal.Text = EnTemp.ToString("0.00");

@@ -204,6 +204,7 @@ namespace TELVEVIO
             this.dtp_receptionDateDebutJournam.Size = new System.Drawing.Size(200, 20);
             this.dtp_receptionDateDebutJournam.TabIndex = 1;
             this.dtp_receptionDateDebutJournam.ValueChanged += new System.EventHandler(this.dtp_receptionDateDebutJournam_ValueChanged);
+            this.dtp_receptionDateFinJournam.ValueChanged += new System.EventHandler(this.dtp_receptionDateDebutJournam_ValueChanged);
             // 
             // dgv_journalReception
             // 

@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 using System.Data.OleDb;
+using R_A;
 
 
 namespace TELVEVIO
@@ -90,8 +91,7 @@ namespace TELVEVIO
         {
             connexion();
             dgv_journalReception.Rows.Clear();
-            // The range only refreshes when the start date changes; changing the end date alone
-            // leaves the list as it was. Dates are written as yyyy-MM-dd inside # delimiters so
+            // Both date pickers refresh the range. Dates are written as yyyy-MM-dd inside # delimiters so
             // the query does not depend on the regional date format.
             commande = new OleDbCommand("Select dateEntree, Fournisseur.nom, Entree.id, qte, prixHT From Entree Inner Join Fournisseur on Entree.idFournisseur = Fournisseur.id Where dateEntree Between #" + dtp_receptionDateDebutJournam.Value.ToString("yyyy-MM-dd") + "# and #" + dtp_receptionDateFinJournam.Value.ToString("yyyy-MM-dd") + "# Order by dateEntree desc", Connexion);
             OleDbDataReader Curseur = commande.ExecuteReader();

@@ -44,9 +44,9 @@ namespace TELVEVIO
             double PrixGlobal = 0;
             double PrixTotal;
 
-            // The indexes below depend on this column order: 6 is the stored prixTTC and 8 is qte.
+            // The indexes below depend on this column order: 6 is the stored prixVenteTTC and 8 is qte.
             // The grid also takes the nine columns in this order, followed by the line total.
-            commande = new OleDbCommand("SELECT Famille.nom, Designation.nom, Produit.nom, Produit.reference, Produit.gencode, Produit.prixHT, Produit.prixTTC, Tva.taux, detailSortie.qte FROM Sortie INNER JOIN (Tva INNER JOIN ((Famille INNER JOIN (Designation INNER JOIN Produit ON Designation.id = Produit.idDesignation) ON Famille.id = Produit.idFamille) INNER JOIN detailSortie ON Produit.reference = detailSortie.reference) ON Tva.id = Produit.idTva) ON Sortie.id = detailSortie.idSortie Where dateSortie Between ? and ?;", Connexion);
+            commande = new OleDbCommand("SELECT Famille.nom, Designation.nom, Produit.nom, Produit.reference, Produit.gencode, Produit.prixHT, Produit.prixVenteTTC, Tva.taux, detailSortie.qte FROM Sortie INNER JOIN (Tva INNER JOIN ((Famille INNER JOIN (Designation INNER JOIN Produit ON Designation.id = Produit.idDesignation) ON Famille.id = Produit.idFamille) INNER JOIN detailSortie ON Produit.reference = detailSortie.reference) ON Tva.id = Produit.idTva) ON Sortie.id = detailSortie.idSortie Where dateSortie Between ? and ?;", Connexion);
             // Parameters bind by position, so the start date must stay first.
             commande.Parameters.Add("@dateDebut", OleDbType.Date).Value = dtp_resultatVente_dateDebut.Value.Date;
             commande.Parameters.Add("@dateFin", OleDbType.Date).Value = dtp_resultatVente_dateFin.Value.Date;
@@ -62,11 +62,10 @@ namespace TELVEVIO
 
                 PrixGlobal += Qte * Prix;
 
-                tb_resultatPrixTotal.Text = PrixGlobal.ToString();
-
                 
                 dataGrid_resultatProduit.Rows.Add(dr.GetValue(0).ToString(), dr.GetValue(1).ToString(), dr.GetValue(2).ToString(), dr.GetValue(3).ToString(), dr.GetValue(4).ToString(), dr.GetValue(5).ToString(), dr.GetValue(6).ToString(), dr.GetValue(7).ToString(), dr.GetValue(8).ToString(), PrixTotal);
             }
+            tb_resultatPrixTotal.Text = PrixGlobal.ToString();
 
             Connexion.Close();
         }
@@ -93,7 +92,7 @@ namespace TELVEVIO
 
                 // This query and its parameter order match the grid query, so the file lists the
                 // same lines the grid shows for the same dates.
-                commande = new OleDbCommand("SELECT Famille.nom, Designation.nom, Produit.nom, Produit.reference, Produit.gencode, Produit.prixHT, Produit.prixTTC, Tva.taux, detailSortie.qte FROM Sortie INNER JOIN (Tva INNER JOIN ((Famille INNER JOIN (Designation INNER JOIN Produit ON Designation.id = Produit.idDesignation) ON Famille.id = Produit.idFamille) INNER JOIN detailSortie ON Produit.reference = detailSortie.reference) ON Tva.id = Produit.idTva) ON Sortie.id = detailSortie.idSortie Where dateSortie Between ? and ?;", Connexion);
+                commande = new OleDbCommand("SELECT Famille.nom, Designation.nom, Produit.nom, Produit.reference, Produit.gencode, Produit.prixHT, Produit.prixVenteTTC, Tva.taux, detailSortie.qte FROM Sortie INNER JOIN (Tva INNER JOIN ((Famille INNER JOIN (Designation INNER JOIN Produit ON Designation.id = Produit.idDesignation) ON Famille.id = Produit.idFamille) INNER JOIN detailSortie ON Produit.reference = detailSortie.reference) ON Tva.id = Produit.idTva) ON Sortie.id = detailSortie.idSortie Where dateSortie Between ? and ?;", Connexion);
                 commande.Parameters.Add("@dateDebut", OleDbType.Date).Value = dtp_resultatVente_dateDebut.Value.Date;
                 commande.Parameters.Add("@dateFin", OleDbType.Date).Value = dtp_resultatVente_dateFin.Value.Date;
 
