@@ -15,8 +15,8 @@ namespace TELVEVIO.Tests
     /// <summary>
     /// Base of every test: a working folder of its own holding a fresh raar.accdb made from
     /// src/schema.sql, a timer that answers each MessageBox (Mono's MessageBoxForm), keeping its
-    /// text in Messages and taking the answer to a Yes/No box from Reponses, and the test's forms
-    /// disposed at its end.
+    /// text in Messages and taking the answer to a Yes/No box from Reponses (No when it is empty),
+    /// and the test's forms disposed at its end.
     /// </summary>
     public abstract class Outils
     {
@@ -24,6 +24,13 @@ namespace TELVEVIO.Tests
         protected readonly List<string> Messages = new List<string>();
         protected readonly Queue<DialogResult> Reponses = new Queue<DialogResult>();
         private Timer repondeur;
+
+        static Outils()
+        {
+            // An exception in a message loop (a modal screen's) then fails the test instead of
+            // waiting on Mono's exception dialog.
+            Application.SetUnhandledExceptionMode(UnhandledExceptionMode.ThrowException);
+        }
 
         [SetUp]
         public void Preparer()
@@ -59,7 +66,7 @@ namespace TELVEVIO.Tests
             {
                 Messages.Add((string)boite.GetType().GetField("msgbox_text", Membres).GetValue(boite));
                 bool ouiNon = (MessageBoxButtons)boite.GetType().GetField("msgbox_buttons", Membres).GetValue(boite) == MessageBoxButtons.YesNo;
-                boite.DialogResult = ouiNon ? Reponses.Dequeue() : DialogResult.OK;
+                boite.DialogResult = !ouiNon ? DialogResult.OK : Reponses.Count > 0 ? Reponses.Dequeue() : DialogResult.No;
                 boite.Close();
             }
         }
