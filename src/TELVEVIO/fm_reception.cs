@@ -91,8 +91,8 @@ namespace TELVEVIO
         {
             connexion();
             dgv_journalReception.Rows.Clear();
-            // Both date pickers refresh the range. Dates are written as yyyy-MM-dd inside # delimiters so
-            // the query does not depend on the regional date format.
+            // Both date pickers refresh the range. Dates are written as yyyy-MM-dd inside #
+            // delimiters so the query does not depend on the regional date format.
             commande = new OleDbCommand("Select dateEntree, Fournisseur.nom, Entree.id, qte, prixHT From Entree Inner Join Fournisseur on Entree.idFournisseur = Fournisseur.id Where dateEntree Between #" + dtp_receptionDateDebutJournam.Value.ToString("yyyy-MM-dd") + "# and #" + dtp_receptionDateFinJournam.Value.ToString("yyyy-MM-dd") + "# Order by dateEntree desc", Connexion);
             OleDbDataReader Curseur = commande.ExecuteReader();
             DateTime dateReception;
