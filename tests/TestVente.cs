@@ -30,6 +30,10 @@ namespace TELVEVIO.Tests
             Champ<ComboBox>(vente, "cb_venteReas").SelectedIndex = 1;
             code.Text = "9782070360000";
             Clic(vente, "btn_venteAjouter");
+            code.Text = "9782070360000";
+            Clic(vente, "btn_venteAjouter");
+            Assert.AreEqual("29,00", Champ<TextBox>(vente, "tb_ventePrixTotal").Text);
+            Declencher(vente, "dataGrid_vente_CellContentClick", new DataGridViewCellEventArgs(5, 2));
             Assert.AreEqual(new[] { "Roman|Le Horla|R1|10|2|Supprimer", "Roman|Bel-Ami|R2|4,5|1|Supprimer" }, Grille(grille));
             Assert.AreEqual("24,50", Champ<TextBox>(vente, "tb_ventePrixTotal").Text);
             Assert.AreEqual("3", Champ<TextBox>(vente, "tb_venteQteTotal").Text);
