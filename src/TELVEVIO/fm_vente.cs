@@ -171,17 +171,19 @@ namespace TELVEVIO
                 lecteur.Close();
                 foreach (DataGridViewRow ligne in dataGrid_vente.Rows)
                 {
+                    string reference = ligne.Cells[2].Value.ToString();
+                    int qte = Convert.ToInt32(ligne.Cells[4].Value.ToString());
                     commande = new OleDbCommand("Insert Into detailSortie (idSortie, reference, qte, idClient) Values (@idSortie, @reference, @qte, @idClient);", Connexion);
                     commande.Parameters.AddWithValue("@idSortie", idSortie);
-                    commande.Parameters.AddWithValue("@reference", ligne.Cells[2].Value.ToString());
-                    commande.Parameters.AddWithValue("@qte", Convert.ToInt32(ligne.Cells[4].Value.ToString()));
+                    commande.Parameters.AddWithValue("@reference", reference);
+                    commande.Parameters.AddWithValue("@qte", qte);
                     commande.Parameters.AddWithValue("@idClient", cb_venteIdClient.Text);
                     commande.ExecuteNonQuery();
 
                     // Le stock baisse de la quantité vendue.
                     commande = new OleDbCommand("Update Produit Set qte = qte - @qte Where reference = @reference", Connexion);
-                    commande.Parameters.AddWithValue("@qte", Convert.ToInt32(ligne.Cells[4].Value.ToString()));
-                    commande.Parameters.AddWithValue("@reference", ligne.Cells[2].Value.ToString());
+                    commande.Parameters.AddWithValue("@qte", qte);
+                    commande.Parameters.AddWithValue("@reference", reference);
                     commande.ExecuteNonQuery();
                 }
                 Connexion.Close();
