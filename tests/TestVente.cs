@@ -74,6 +74,9 @@ namespace TELVEVIO.Tests
             fm_vente vente = Connecter();
             Clic(vente, "btn_venteNouveauClient");
             fm_newClient nouveau = Ouverte<fm_newClient>();
+            Clic(nouveau, "btn_newClient_ajouter");
+            Assert.AreEqual(new[] { "Le champ Nom n'est pas valide" }, Messages);
+            Assert.IsTrue(nouveau.Visible);
             Champ<TextBox>(nouveau, "tb_newClient_nom").Text = "Durand";
             Champ<TextBox>(nouveau, "tb_newClient_prenom").Text = "Paul";
             Champ<TextBox>(nouveau, "tb_newClient_adresse").Text = "3 rue des Lilas";
@@ -86,7 +89,7 @@ namespace TELVEVIO.Tests
             Assert.AreEqual("06.12.34.56.78", tel.Text);
 
             Clic(nouveau, "btn_newClient_ajouter");
-            Assert.AreEqual(new[] { "Le champ Code postal n'est pas valide" }, Messages);
+            Assert.AreEqual(new[] { "Le champ Nom n'est pas valide", "Le champ Code postal n'est pas valide" }, Messages);
             Assert.IsEmpty(Lignes("Select id From Client"));
 
             Champ<TextBox>(nouveau, "tb_newClient_cp").Text = "75001";

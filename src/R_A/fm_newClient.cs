@@ -61,29 +61,30 @@ namespace R_A
         {
 
             // Each tb_verif box holds "0" (invalid) or "1" (valid), written by the TextChanged
-            // handlers. Only "0" blocks saving, so a field never edited (empty flag) passes this
-            // chain. Fields are checked in on-screen order and only the first failure is reported.
-            if (tb_verifNom.Text == "0")
+            // handlers. A starred field saves only on "1", so one never edited (empty flag) is
+            // refused; the e-mail, not required, is refused only on "0". Fields are checked in
+            // on-screen order and only the first failure is reported.
+            if (tb_verifNom.Text != "1")
             {
                 MessageBox.Show("Le champ Nom n'est pas valide", "Attention !", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
-            else if (tb_verifPrenom.Text == "0")
+            else if (tb_verifPrenom.Text != "1")
             {
                 MessageBox.Show("Le champ Prénom n'est pas valide", "Attention !", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
-            else if (tb_verifAdresse.Text == "0")
+            else if (tb_verifAdresse.Text != "1")
             {
                 MessageBox.Show("Le champ Adresse n'est pas valide", "Attention !", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
-            else if (tb_verifCP.Text == "0")
+            else if (tb_verifCP.Text != "1")
             {
                 MessageBox.Show("Le champ Code postal n'est pas valide", "Attention !", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
-            else if (tb_verifVille.Text == "0")
+            else if (tb_verifVille.Text != "1")
             {
                 MessageBox.Show("Le champ Ville n'est pas valide", "Attention !", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
-            else if (tb_verifDate.Text == "0")
+            else if (tb_verifDate.Text != "1")
             {
                 MessageBox.Show("Le champ Date de naissance n'est pas valide", "Attention !", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
@@ -91,7 +92,7 @@ namespace R_A
             {
                 MessageBox.Show("Le champ Email n'est pas valide", "Attention !", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
-            else if (tb_verifTel.Text == "0")
+            else if (tb_verifTel.Text != "1")
             {
                 MessageBox.Show("Le champ Téléphone n'est pas valide", "Attention !", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
@@ -236,8 +237,8 @@ namespace R_A
 
         private void tb_newClient_cp_TextChanged(object sender, EventArgs e)
         {
-            // Empty input leaves the flag untouched, so a postal code that was never typed in does
-            // not block saving.
+            // Empty input leaves the flag untouched, so a postal code that was never typed in
+            // blocks saving.
             if (tb_newClient_cp.Text != "")
             {
                 if (!codePostal.IsMatch(tb_newClient_cp.Text.ToString()))
