@@ -36,7 +36,8 @@ namespace TELVEVIO.Tests
         [Test]
         public void LeResultatDesVentesTotaliseLaPeriodeEtLExporte()
         {
-            Clic(DeuxVentes(), "btn_resultatVente");
+            fm_accueil accueil = DeuxVentes();
+            Clic(accueil, "btn_resultatVente");
             fm_resultatVente resultat = Ouverte<fm_resultatVente>();
             DataGridView lignes = Champ<DataGridView>(resultat, "dataGrid_resultatProduit");
             TextBox total = Champ<TextBox>(resultat, "tb_resultatPrixTotal");
@@ -56,6 +57,11 @@ namespace TELVEVIO.Tests
             Periode(resultat, -20, -15);
             Assert.IsEmpty(Grille(lignes));
             Assert.AreEqual("0", total.Text);
+
+            resultat.Close();
+            Assert.IsTrue(accueil.Visible);
+            Clic(accueil, "btn_accueil_vente");
+            Assert.AreEqual(1, Application.OpenForms.OfType<fm_vente>().Count(f => f.Visible));
         }
 
         [Test]
@@ -70,12 +76,15 @@ namespace TELVEVIO.Tests
             fm_resultatReception resultat = Ouverte<fm_resultatReception>();
             Periode(resultat, 0, 0);
             Assert.AreEqual(new[] { "Gallimard|" + DateTime.Today.ToString("dd/MM/yyyy") + "|Livre|Roman|Le Horla|R1|9782070360001|8|8,44|5,5|5" }, Grille(Champ<DataGridView>(resultat, "dataGrid_resultatProduit")));
+            resultat.Close();
+            Assert.IsTrue(accueil.Visible);
         }
 
         [Test]
         public void LeJournalDeVenteNeMontreQueLeJourChoisi()
         {
-            Clic(DeuxVentes(), "btn_journalVente");
+            fm_accueil accueil = DeuxVentes();
+            Clic(accueil, "btn_journalVente");
             fm_journalVente journal = Ouverte<fm_journalVente>();
             DateTimePicker jour = Champ<DateTimePicker>(journal, "dtp_journalVente");
             DataGridView ventes = Champ<DataGridView>(journal, "dgv_journalVente");
@@ -83,6 +92,8 @@ namespace TELVEVIO.Tests
             Assert.AreEqual(new[] { DateTime.Today.ToString("dd/MM/yyyy") + " 00:00:00|2|24,5|2|Visualiser|Imprimer|Modifier" }, Grille(ventes));
             jour.Value = DateTime.Today.AddDays(-3);
             Assert.AreEqual(new[] { DateTime.Today.AddDays(-3).ToString("dd/MM/yyyy") + " 00:00:00|1|10|1|Visualiser|Imprimer|Modifier" }, Grille(ventes));
+            journal.Close();
+            Assert.IsTrue(accueil.Visible);
         }
 
         [Test]

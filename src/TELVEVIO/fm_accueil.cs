@@ -79,14 +79,12 @@ namespace TELVEVIO
 		{
 			fm_resultatVente fm_resultatVente = new fm_resultatVente();
 			fm_resultatVente.Show();
-			Hide();
 		}
 
 		private void btn_resultatReception_Click(object sender, EventArgs e)
 		{
 			fm_resultatReception fm_resultatReception = new fm_resultatReception();
 			fm_resultatReception.Show();
-			Hide();
 		}
 
 		public static bool FtpUpload(Uri uri, System.Net.NetworkCredential credentials, System.IO.FileInfo fileInfo)
@@ -147,7 +145,6 @@ namespace TELVEVIO
 		{
 			fm_journalVente fm_journalVente = new fm_journalVente();
 			fm_journalVente.Show();
-			Hide();
 		}
 
 		protected override void Dispose(bool disposing)
