@@ -5,6 +5,7 @@ using System.Linq;
 using System.Net.Sockets;
 using System.Threading;
 using System.Windows.Forms;
+using System.Xml.Linq;
 using NUnit.Framework;
 
 namespace TELVEVIO.Tests
@@ -48,11 +49,13 @@ namespace TELVEVIO.Tests
             Assert.AreEqual(3, Grille(lignes).Count);
             Assert.AreEqual("34,5", total.Text);
 
+            Executer("Update Famille Set nom = 'Livre & BD'");
             Clic(resultat, "btn_resultatImprim");
             Assert.AreEqual("Fichier généré", Messages.Last());
             string xml = File.ReadAllText("ventes.xml");
             Assert.AreEqual(3, xml.Split(new[] { "<Produit>" }, StringSplitOptions.None).Length - 1);
             StringAssert.Contains("<Reference>R2</Reference>", xml);
+            Assert.AreEqual("Livre & BD", XDocument.Parse(xml).Root.Element("Produit").Element("Famille").Value);
 
             Periode(resultat, -20, -15);
             Assert.IsEmpty(Grille(lignes));
@@ -89,7 +92,7 @@ namespace TELVEVIO.Tests
             DateTimePicker jour = Champ<DateTimePicker>(journal, "dtp_journalVente");
             DataGridView ventes = Champ<DataGridView>(journal, "dgv_journalVente");
             jour.Value = DateTime.Today;
-            Assert.AreEqual(new[] { DateTime.Today.ToString("dd/MM/yyyy") + " 00:00:00|2|24,5|2|Visualiser|Imprimer|Modifier" }, Grille(ventes));
+            Assert.AreEqual(new[] { DateTime.Today.ToString("dd/MM/yyyy") + " 00:00:00|2|24,5|3|Visualiser|Imprimer|Modifier" }, Grille(ventes));
             jour.Value = DateTime.Today.AddDays(-3);
             Assert.AreEqual(new[] { DateTime.Today.AddDays(-3).ToString("dd/MM/yyyy") + " 00:00:00|1|10|1|Visualiser|Imprimer|Modifier" }, Grille(ventes));
             journal.Close();
@@ -116,6 +119,7 @@ namespace TELVEVIO.Tests
             string[] inserts = File.ReadAllLines(Path.Combine(dossier, "produit.sql"));
             Assert.AreEqual(2, inserts.Length);
             StringAssert.StartsWith("insert into Produit (reference, gencode, idDesignation, idFamille, nom, prixHT, qte, idEtat, idTva, prixVenteTTC) values ('R1','9782070360001','1','1','Le Horla','8','5','1','1','10');", inserts[0]);
+            StringAssert.EndsWith("values ('R2','9782070360000','1','1','Bel-Ami','3','2','1','1','4.5');", inserts[1]);
 
             Clic(accueil, "btn_MAJBD");
             Assert.AreEqual("Erreur envoi du fichier", Messages.Last());

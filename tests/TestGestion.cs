@@ -72,20 +72,27 @@ namespace TELVEVIO.Tests
         public void UnProduitEstRefuseSansChampOuAvecUneDesignationInconnueOuUnCodeDejaPris()
         {
             Produits();
+            // "Partition" is a designation of another family.
+            Executer("Insert Into Famille (nom, idTva) Values ('Musique', 1)");
+            Executer("Insert Into Designation (nom) Values ('Partition')");
+            Executer("Insert Into Association (idDesignation, idFamille) Values (2, 2)");
             fm_gestionProduit produit = Afficher(new fm_gestionProduit());
             Assert.AreEqual(new[] { "Roman" }, produit.cb_produitDesignation.Items.Cast<string>());
             Clic(produit, "btn_produitAjouterNewProd");
-            produit.cb_produitDesignation.Text = "Conte";
+            produit.cb_produitDesignation.SelectedIndex = 0;
+            produit.cb_produitDesignation.Text = "Partition";
             Champ<TextBox>(produit, "tb_produitNom").Text = "Une vie";
             Champ<TextBox>(produit, "tb_produitReference").Text = "R1";
             Champ<TextBox>(produit, "tb_produitGencode").Text = "9782070360000";
             Champ<TextBox>(produit, "tb_produitPrixAchat").Text = "5";
             Clic(produit, "btn_produitAjouterNewProd");
-            produit.cb_produitDesignation.SelectedIndex = 0;
+            Champ<TextBox>(produit, "tb_produitPrixVente").Text = "7";
+            Clic(produit, "btn_produitAjouterNewProd");
+            produit.cb_produitDesignation.Text = "Roman";
             Clic(produit, "btn_produitAjouterNewProd");
             Champ<TextBox>(produit, "tb_produitReference").Text = "R3";
             Clic(produit, "btn_produitAjouterNewProd");
-            Assert.AreEqual(new[] { "Aucune désignation selectionnée", "La désignation entrée n'existe pas", "La référence entrée existe déjà", "Le gencode entré existe déjà" }, Messages);
+            Assert.AreEqual(new[] { "Aucune désignation selectionnée", "Prix de vente TTC du produit non rempli", "La désignation entrée n'existe pas", "La référence entrée existe déjà", "Le gencode entré existe déjà" }, Messages);
             Assert.AreEqual(2, Lignes("Select reference From Produit").Count);
         }
 
@@ -187,6 +194,8 @@ namespace TELVEVIO.Tests
             Assert.AreEqual(new[] { "1|2" }, Lignes("Select idEditeur, idFournisseur From AssociationFournisseur"));
 
             gestion = Ouverte<fm_gestionEditeur>();
+            Clic(gestion, "btn_gestionEditeurSupp");
+            Assert.AreEqual("Aucun éditeur choisi", Messages.Last());
             Champ<ComboBox>(gestion, "cb_gestionEditeurSupp").SelectedIndex = 0;
             Reponses.Enqueue(DialogResult.Yes);
             Clic(gestion, "btn_gestionEditeurSupp");
@@ -202,6 +211,8 @@ namespace TELVEVIO.Tests
             Clic(gestion, "btn_gestionGenreAjout");
             gestion = Ouverte<fm_gestionGenre>();
             Assert.AreEqual(new[] { "Policier" }, Grille(Champ<DataGridView>(gestion, "dgv_gestionGenreExistant")));
+            Champ<TextBox>(gestion, "tb_gestionGenreModif").Text = "Polar";
+            Clic(gestion, "btn_gestionGenreModif");
 
             Champ<ComboBox>(gestion, "cb_gestionGenreModif").SelectedIndex = 0;
             Champ<TextBox>(gestion, "tb_gestionGenreModif").Text = "Polar";
@@ -214,7 +225,7 @@ namespace TELVEVIO.Tests
             Reponses.Enqueue(DialogResult.Yes);
             Clic(gestion, "btn_gestionGenreSupp");
             Assert.IsEmpty(Lignes("Select id From Genre"));
-            Assert.AreEqual(new[] { "Aucun nom entré", "Ajout reussi !", "Modification réussi !", "Aucun Genre choisi" }, Messages.Take(4));
+            Assert.AreEqual(new[] { "Aucun nom entré", "Ajout reussi !", "Aucun Genre choisi", "Modification réussi !", "Aucun Genre choisi" }, Messages.Take(5));
         }
 
         [Test]
@@ -230,9 +241,18 @@ namespace TELVEVIO.Tests
             Assert.AreEqual(new[] { "5,5", "20" }, Grille(Champ<DataGridView>(gestion, "dgv_gestionTvaExistant")));
             Assert.AreEqual(new[] { "5.5|real", "20|real" }, Lignes("Select taux, typeof(taux) From Tva"));
 
+            Clic(gestion, "btn_gestionTVASupp");
+            Assert.AreEqual("Aucun taux choisi", Messages.Last());
             Champ<ComboBox>(gestion, "cb_gestionTVASupp").SelectedIndex = 1;
             Clic(gestion, "btn_gestionTVASupp");
             Assert.AreEqual(new[] { "5.5" }, Lignes("Select taux From Tva"));
+
+            // Quitting from the screen shown asks once, and the hidden ones close with it.
+            Messages.Clear();
+            Reponses.Enqueue(DialogResult.Yes);
+            Ouverte<fm_gestionTVA>().Close();
+            Assert.AreEqual(new[] { "Voulez-vous vraiment quitter l'application" }, Messages);
+            Assert.IsEmpty(Application.OpenForms);
         }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using NUnit.Framework;
 using R_A;
@@ -42,13 +43,18 @@ namespace TELVEVIO.Tests
             Champ<ComboBox>(produit, "cb_produitReas").SelectedIndex = 1;
             Champ<TextBox>(produit, "tb_produitRefReassor").Text = "9782070360000";
             Clic(produit, "btn_produitAjouterReas");
-            Champ<DataGridView>(produit, "dataGrid_Produit").Rows[0].Cells[7].Value = "5";
+            DataGridViewCell quantite = Champ<DataGridView>(produit, "dataGrid_Produit").Rows[0].Cells[7];
+            Assert.Catch(() => quantite.Value = "2,5");
+            Reponses.Enqueue(DialogResult.Yes);
+            Clic(produit, "btn_produitValider");
+            Assert.IsEmpty(Lignes("Select id From Entree Union All Select idEntree From detailEntree"));
+            quantite.Value = "5";
             Assert.AreEqual("43,00", Champ<TextBox>(produit, "tb_produitPrixTotal").Text);
             Assert.AreEqual("6", Champ<TextBox>(produit, "tb_produitQteTotal").Text);
             Reponses.Enqueue(DialogResult.Yes);
             Clic(produit, "btn_produitValider");
 
-            Assert.AreEqual(new[] { "Numéro de facture non entré", "Avez-vous fini d'entrer tous les produits de cette reception ?", "Tous les produits de la récéption ont étaient enregistrés" }, Messages);
+            Assert.AreEqual(new[] { "Numéro de facture non entré", "Avez-vous fini d'entrer tous les produits de cette reception ?", "La quantité doit être un nombre entier", "Avez-vous fini d'entrer tous les produits de cette reception ?", "Tous les produits de la récéption ont étaient enregistrés" }, Messages);
             Assert.IsFalse(produit.Visible);
             Assert.IsTrue(Ouverte<fm_vente>().Visible);
             Assert.AreEqual(new[] { "F100|" + DateTime.Today.ToString("yyyy-MM-dd") + " 00:00:00|1|43|6" }, Lignes("Select id, cast(dateEntree as text), idFournisseur, prixHT, qte From Entree"));
@@ -59,7 +65,20 @@ namespace TELVEVIO.Tests
             reception = Ouverte<fm_reception>();
             Champ<TextBox>(reception, "tb_receptionFacture").Text = "F100";
             Clic(reception, "bouton_valider_infoReception");
-            Assert.AreEqual("Le numéro de facture est déjà attribué ", Messages[3]);
+            Assert.AreEqual("Le numéro de facture est déjà attribué ", Messages[5]);
+
+            // A second reception of F100, opened before the first was saved: its refused header
+            // leaves no line written and no stock raised.
+            produit = Afficher(new fm_produit());
+            produit.tb_produitNFacture.Text = "F100";
+            produit.tb_produitDate.Text = DateTime.Today.ToString("dd/MM/yyyy");
+            produit.tb_produitFournisseur.Text = "1";
+            Champ<TextBox>(produit, "tb_produitRefReassor").Text = "R1";
+            Clic(produit, "btn_produitAjouterReas");
+            Reponses.Enqueue(DialogResult.Yes);
+            Assert.Catch(() => Clic(produit, "btn_produitValider"));
+            Assert.AreEqual(2, Lignes("Select idEntree From detailEntree").Count);
+            Assert.AreEqual(new[] { "R1|5", "R2|1" }, Lignes("Select reference, qte From Produit Order By reference"));
         }
 
         [Test]
@@ -69,6 +88,8 @@ namespace TELVEVIO.Tests
             fm_reception reception = Afficher(new fm_reception());
             DataGridView journal = Champ<DataGridView>(reception, "dgv_journalReception");
             Assert.AreEqual(1, Grille(journal).Count);
+            Declencher(reception, "dgv_journalReception_CellContentClick", new DataGridViewCellEventArgs(5, -1));
+            Assert.IsEmpty(Application.OpenForms.OfType<fm_modifReception>());
             Champ<DateTimePicker>(reception, "dtp_receptionDateFinJournam").Value = DateTime.Today.AddDays(-1);
             Assert.IsEmpty(Grille(journal));
             Champ<DateTimePicker>(reception, "dtp_receptionDateFinJournam").Value = DateTime.Today;
@@ -85,6 +106,12 @@ namespace TELVEVIO.Tests
             DataGridView lignes = Champ<DataGridView>(modif, "dgv_modifReceptionProduit");
             Assert.AreEqual(2, Grille(lignes).Count);
             Declencher(modif, "dgv_modifReceptionProduit_CellContentClick", new DataGridViewCellEventArgs(8, 1));
+            Assert.Catch(() => lignes.Rows[0].Cells[7].Value = "2,5");
+            Reponses.Enqueue(DialogResult.Yes);
+            Clic(modif, "btn_ModifReceptionValider");
+            Assert.AreEqual("La quantité doit être un nombre entier", Messages.Last());
+            Assert.AreEqual(new[] { "F100|R1|5", "F100|R2|1" }, Lignes("Select idEntree, reference, qte From detailEntree"));
+            Assert.AreEqual(new[] { "R1|5", "R2|1" }, Lignes("Select reference, qte From Produit Order By reference"));
             lignes.Rows[0].Cells[7].Value = "4";
             Assert.AreEqual("32,00", Champ<TextBox>(modif, "tb_modifReceptionPrixHTTotal").Text);
             Reponses.Enqueue(DialogResult.Yes);

@@ -48,7 +48,7 @@ namespace TELVEVIO.Tests
 
             fm_journalVente journal = Afficher(new fm_journalVente());
             Champ<DateTimePicker>(journal, "dtp_journalVente").Value = DateTime.Today;
-            Assert.AreEqual(new[] { DateTime.Today.ToString("dd/MM/yyyy") + " 00:00:00|1|24,5|2|Visualiser|Imprimer|Modifier" }, Grille(Champ<DataGridView>(journal, "dgv_journalVente")));
+            Assert.AreEqual(new[] { DateTime.Today.ToString("dd/MM/yyyy") + " 00:00:00|1|24,5|3|Visualiser|Imprimer|Modifier" }, Grille(Champ<DataGridView>(journal, "dgv_journalVente")));
         }
 
         [Test]

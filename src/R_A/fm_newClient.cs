@@ -18,7 +18,7 @@ namespace R_A
         /// produces this form from ten typed characters.
         /// </summary>
         private readonly Regex telephone = new Regex(@"^([0-9]{2}\.){4}[0-9]{2}$");
-        private readonly Regex email = new Regex(@"^([\w\.\-]+)@([\w]+)\.([\w]+)$");
+        private readonly Regex email = new Regex(@"^([\w\.\-]+)@([\w\.\-]+)\.([\w]+)$");
         private readonly Regex nomPrenom = new Regex(@"^[a-zA-Z_\'\-\.àáâãäåçèéêëìíîïðòóôõöùúûüýÿ]{1,50}$");
         /// <summary>
         /// Department prefix 01–98 or 2A/2B, then three digits. "75001" and "2A004" match; "00123",
@@ -114,7 +114,7 @@ namespace R_A
                 commande.Parameters.AddWithValue("@mail", tb_newClient_mail.Text);
                 commande.Parameters.AddWithValue("@telephone", tb_newClient_tel.Text);
 
-                commande.ExecuteReader();
+                commande.ExecuteNonQuery();
 
                 // Ajout du client dans le combox vente.
                 fm_vente vente = new fm_vente();

@@ -105,14 +105,39 @@ namespace R_A
         }
 
         /// <summary>
-        /// Saves the receipt. Each grid row adds a detail line and raises stock; then one header
-        /// row is written to Entree. Every step runs only after the user answers Yes.
+        /// Saves the receipt. One header row is written to Entree; then each grid row adds a detail
+        /// line and raises stock. Every step runs only after the user answers Yes.
         /// </summary>
         private void btn_produitValider_Click(object sender, EventArgs e)
         {
             DialogResult btnEnvoi = MessageBox.Show("Avez-vous fini d'entrer tous les produits de cette reception ?", "Attention !", MessageBoxButtons.YesNo, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button2);
+            // Each quantity (column 7) must be a whole number before anything is written.
+            foreach (DataGridViewRow grid_row in dataGrid_Produit.Rows)
+            {
+                if (btnEnvoi == DialogResult.Yes && !int.TryParse(Convert.ToString(grid_row.Cells[7].Value), out _))
+                {
+                    MessageBox.Show("La quantité doit être un nombre entier", "Attention !");
+                    btnEnvoi = DialogResult.No;
+                }
+            }
             if (btnEnvoi == DialogResult.Yes)
             {
+                // The header is written first, on the form's last connection, closed by then, so a
+                // refused header (invoice number already used, date not understood) leaves no
+                // line written and no stock raised.
+                Connexion.Open();
+                commande = new OleDbCommand("Insert Into Entree (id, dateEntree, idFournisseur, prixHT, qte) Values (@id, @date, @fournisseur, @prixHT, @qte)", Connexion);
+                commande.Parameters.AddWithValue("@id", tb_produitNFacture.Text);
+                // The date text is converted with the current culture's date format.
+                commande.Parameters.AddWithValue("@date", Convert.ToDateTime(tb_produitDate.Text));
+                commande.Parameters.AddWithValue("@fournisseur", tb_produitFournisseur.Text);
+                // The totals are written as the text shown on screen. The price is already
+                // formatted with two decimals.
+                commande.Parameters.AddWithValue("@prixHT", tb_produitPrixTotal.Text);
+                commande.Parameters.AddWithValue("@qte", tb_produitQteTotal.Text);
+                commande.ExecuteNonQuery();
+                Connexion.Close();
+
                 foreach (DataGridViewRow grid_row in dataGrid_Produit.Rows)
                 {
                     //SQL DB
@@ -155,24 +180,9 @@ namespace R_A
 
                 }
 
-                // This reopens the connection object created for the last row. When the grid has
-                // no rows, it is the one created in the Load handler.
-                Connexion.Open();
-                commande = new OleDbCommand("Insert Into Entree (id, dateEntree, idFournisseur, prixHT, qte) Values (@id, @date, @fournisseur, @prixHT, @qte)", Connexion);
-                commande.Parameters.AddWithValue("@id", tb_produitNFacture.Text);
-                // The date text is converted with the current culture's date format.
-                commande.Parameters.AddWithValue("@date", Convert.ToDateTime(tb_produitDate.Text));
-                commande.Parameters.AddWithValue("@fournisseur", tb_produitFournisseur.Text);
-                // The totals are written as the text shown on screen. The price is already
-                // formatted with two decimals.
-                commande.Parameters.AddWithValue("@prixHT", tb_produitPrixTotal.Text);
-                commande.Parameters.AddWithValue("@qte", tb_produitQteTotal.Text);
-                commande.ExecuteNonQuery();
-
                 tb_produitQteUpdate.Clear();
                 tb_produitRefReassor.Clear();
                 tb_produitReferenceReas.Clear();
-                Connexion.Close();
 
                 MessageBox.Show("Tous les produits de la récéption ont étaient enregistrés");
                 dataGrid_Produit.Rows.Clear();
@@ -310,10 +320,10 @@ namespace R_A
                             // ones read when saving.
                             dataGrid_Produit.Rows.Add(data_reader.GetValue(0).ToString(), data_reader.GetValue(1).ToString(), data_reader.GetValue(2).ToString(), data_reader.GetValue(3).ToString(), data_reader.GetValue(4).ToString(), data_reader.GetValue(5).ToString(), data_reader.GetValue(6).ToString(), 1, "Supprimer");
                             data_reader.Close();
-                            Connexion.Close();
                             tb_produitRefReassor.Text = "";
                         }
                     }
+                    Connexion.Close();
                 }
             }
         }
@@ -343,6 +353,9 @@ namespace R_A
         /// </summary>
         protected override void OnClosing(CancelEventArgs e)
         {
+            // Application.Exit closes each screen, this one too: only a shown one asks, and it
+            // hides before exiting.
+            if (!Visible) return;
             DialogResult btnQuitter = MessageBox.Show("Voulez-vous vraiment quitter l'application", "Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
             if (btnQuitter == DialogResult.No)
             {
@@ -350,6 +363,7 @@ namespace R_A
             }
             else
             {
+                Hide();
                 Application.Exit();
             }
         }

@@ -112,7 +112,8 @@ namespace TELVEVIO
 
 		private static string EchapperSql(object valeur)
 		{
-			return Convert.ToString(valeur).Replace("'", "''");
+			// Numbers are written with a decimal point, whatever the culture, for the SQL script.
+			return Convert.ToString(valeur, System.Globalization.CultureInfo.InvariantCulture).Replace("'", "''");
 		}
 
 		private void btn_MAJBD_Click(object sender, EventArgs e)

@@ -39,11 +39,13 @@ namespace TELVEVIO
 			if (tb_connexion_login.Text == "")
 			{
 				MessageBox.Show("Entrez un login");
+				Connexion.Close();
 				return;
 			}
 			if (tb_connexion_mdp.Text == "")
 			{
 				MessageBox.Show("Entrez un mot de passe");
+				Connexion.Close();
 				return;
 			}
 			commande = new OleDbCommand("Select mdp From Utilisateur Where login = ?;", Connexion);

@@ -62,12 +62,19 @@ namespace TELVEVIO
 
         protected override void OnClosing(CancelEventArgs e)
         {
+            // Application.Exit closes each screen, this one too: only a shown one asks, and it
+            // hides before exiting.
+            if (!Visible) return;
             DialogResult reponse = MessageBox.Show("Voulez-vous vraiment quitter l'application", "Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
             if (reponse == DialogResult.No)
             {
                 e.Cancel = true;
             }
-            else Application.Exit();
+            else
+            {
+                Hide();
+                Application.Exit();
+            }
         }
     }
 }

@@ -304,6 +304,11 @@ namespace TELVEVIO
         // --- Début du bouton Supprimer
         private void btn_gestionEditeurSupp_Click(object sender, EventArgs e)
         {
+            if (cb_gestionEditeurIdSupp.Text == "")
+            {
+                MessageBox.Show("Aucun éditeur choisi", "Attention");
+                return;
+            }
 
             //On connecte avec la base de données
             connexion();
@@ -356,6 +361,9 @@ namespace TELVEVIO
 
         protected override void OnClosing(System.ComponentModel.CancelEventArgs e)
         {
+            // Application.Exit closes each screen, this one too: only a shown one asks, and it
+            // hides before exiting.
+            if (!Visible) return;
             DialogResult Confirmation = MessageBox.Show("Voulez-vous vraiment quitter l'application", "Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
 
             // Answering No cancels the close, and the form stays open.
@@ -367,6 +375,7 @@ namespace TELVEVIO
             {
                 // The application is ended rather than just this form, because other screens may
                 // be hidden but still loaded.
+                Hide();
                 Application.Exit();
             }
         }

@@ -174,13 +174,20 @@ namespace TELVEVIO
             if (RSup == DialogResult.Yes)
             {
                 connexion();
-                commande = new OleDbCommand("Delete From Fournisseur Where id = @id", Connexion);
-                commande.Parameters.AddWithValue("@id", cb_gestionFournisseurSupIdNom.Text);
-                commande.ExecuteNonQuery();
-                MessageBox.Show("Suppression réussi !");
-                fm_gestionFournisseur F = new fm_gestionFournisseur();
-                F.Show();
-                this.Hide();
+                try
+                {
+                    commande = new OleDbCommand("Delete From Fournisseur Where id = @id", Connexion);
+                    commande.Parameters.AddWithValue("@id", cb_gestionFournisseurSupIdNom.Text);
+                    commande.ExecuteNonQuery();
+                    MessageBox.Show("Suppression réussi !");
+                    fm_gestionFournisseur F = new fm_gestionFournisseur();
+                    F.Show();
+                    this.Hide();
+                }
+                catch
+                {
+                    MessageBox.Show("Une erreur c'est produite", "Attention");
+                }
                 // Only reached when the user confirmed; on "No" no connection was opened.
                 Connexion.Close();
             }
@@ -195,6 +202,9 @@ namespace TELVEVIO
 
         protected override void OnClosing(System.ComponentModel.CancelEventArgs e)
         {
+            // Application.Exit closes each screen, this one too: only a shown one asks, and it
+            // hides before exiting.
+            if (!Visible) return;
             DialogResult Question;
             Question = MessageBox.Show("Voulez-vous vraiment quitter l'application", "Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
             if (Question == DialogResult.No)
@@ -205,6 +215,7 @@ namespace TELVEVIO
             {
                 // The other screens are only hidden, not closed, so the whole application is
                 // exited explicitly rather than relying on this form closing.
+                Hide();
                 Application.Exit();
             }
         }

@@ -95,6 +95,10 @@ namespace TELVEVIO
             {
                 MessageBox.Show("Nom non entré");
             }
+            else if (cb_gestionGenreIdModif.Text == "")
+            {
+                MessageBox.Show("Aucun Genre choisi");
+            }
             else
             {
                 // OLE DB binds parameters by position, not by name. Adding @nom before @id matches
@@ -163,6 +167,9 @@ namespace TELVEVIO
 
         protected override void OnClosing(CancelEventArgs e)
         {
+            // Application.Exit closes each screen, this one too: only a shown one asks, and it
+            // hides before exiting.
+            if (!Visible) return;
             DialogResult reponse = MessageBox.Show("Voulez-vous vraiment quitter l'application", "Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
             if (reponse == DialogResult.No)
             {
@@ -170,7 +177,11 @@ namespace TELVEVIO
                 // just this form, because the other screens were only hidden.
                 e.Cancel = true;
             }
-            else Application.Exit();
+            else
+            {
+                Hide();
+                Application.Exit();
+            }
         }
     }
 }

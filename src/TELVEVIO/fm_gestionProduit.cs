@@ -118,6 +118,8 @@ namespace TELVEVIO
                 cb_produitDesignation.Items.Add(dr2.GetValue(1).ToString());
                 cb_produitIdDesignation.Items.Add(dr2.GetValue(0).ToString());
             }
+            dr2.Close();
+            Connexion.Close();
         }
 
         private void fm_gestionProduit_Load_1(object sender, EventArgs e) /* Rempli les combobox Familles et désignations avec leurs Id */
@@ -141,8 +143,11 @@ namespace TELVEVIO
             if (cb_produitFamille.Items.Count != 0)
             {
                 // Setting the index raises the family handler, which syncs the hidden id list; the
-                // query below reads that id.
+                // query below reads that id. The handler puts its own connection in the field and
+                // closes it, so this one is closed first and the handler's reopened after.
+                Connexion.Close();
                 cb_produitFamille.SelectedIndex = 0;
+                Connexion.Open();
             }
 
             /* Remplissage TVA*/
@@ -224,15 +229,20 @@ namespace TELVEVIO
             {
                 MessageBox.Show("Prix d'achat HT du produit non rempli", "Attention !", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
+            else if (tb_produitPrixVente.Text == "")
+            {
+                MessageBox.Show("Prix de vente TTC du produit non rempli", "Attention !", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            }
             else
             {
                 string connectionString = "Provider=Microsoft.ACE.OLEDB.12.0;Data Source=raar.accdb";
                 Connexion = new OleDbConnection(connectionString);
                 Connexion.Open();
-                // The designation box accepts free text, so the typed name is checked against the
-                // table before use.
-                commande = new OleDbCommand("SELECT nom FROM Designation Where nom = @nom;", Connexion);
+                // The designation box accepts free text, so the typed name is looked up among the
+                // designations of the chosen family, and its id is the one inserted.
+                commande = new OleDbCommand("SELECT id FROM Designation Inner Join Association on Designation.id = Association.idDesignation Where nom = @nom and idFamille = @idFamille;", Connexion);
                 commande.Parameters.AddWithValue("@nom", cb_produitDesignation.Text);
+                commande.Parameters.AddWithValue("@idFamille", cb_produitIdFamille.Text);
                 OleDbDataReader dr = commande.ExecuteReader();
                 // Reference and barcode must not already exist in Produit; a single matching row
                 // is enough to refuse.
@@ -270,8 +280,8 @@ namespace TELVEVIO
                     // This text holds the TVA id copied from the hidden list, not the rate.
                     commande.Parameters.AddWithValue("@tva", tb_produitIdTVA.Text.Replace('.', ','));
                     commande.Parameters.AddWithValue("@idFamille", cb_produitIdFamille.Text);
-                    // The id is taken from the hidden list at the row of the selected name.
-                    commande.Parameters.AddWithValue("@idDesignation", cb_produitIdDesignation.Text);
+                    // The id is the one found for the typed name.
+                    commande.Parameters.AddWithValue("@idDesignation", dr.GetValue(0).ToString());
                     commande.Parameters.AddWithValue("@prixVente", tb_produitPrixVente.Text.Replace('.', ','));
                     commande.ExecuteNonQuery();
                     MessageBox.Show("Le produit " + cb_produitDesignation.Text + " " + tb_produitNom.Text + " a été créé");
@@ -282,8 +292,8 @@ namespace TELVEVIO
                     tb_produitGencode.Clear();
                     tb_produitPrixAchat.Clear();
                     tb_produitPrixVente.Clear();
-                    Connexion.Close();
                 }
+                Connexion.Close();
             }
         }
     }

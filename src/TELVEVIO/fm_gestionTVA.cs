@@ -53,11 +53,15 @@ namespace TELVEVIO
 
         private void btn_gestionTVASupp_Click(object sender, EventArgs e)
         {
+            if (cb_gestionTVAIdSupp.Text == "")
+            {
+                MessageBox.Show("Aucun taux choisi");
+                return;
+            }
             connexion();
             commande = new OleDbCommand("Delete From Tva Where id = @id", Connexion);
             // The id is read as the text of the hidden id combo box, which the rate combo box
-            // keeps in sync; if nothing is selected the text is empty and the Delete matches no
-            // row.
+            // keeps in sync; an empty one, nothing selected, was refused above.
             commande.Parameters.AddWithValue("@id", cb_gestionTVAIdSupp.Text);
             commande.ExecuteNonQuery();
             MessageBox.Show("Supression réussi");
@@ -108,11 +112,14 @@ namespace TELVEVIO
             this.Hide();
         }
         /// <summary>
-        /// Any close of this form asks for confirmation; Yes ends the whole application, because
+        /// Closing this form asks for confirmation; Yes ends the whole application, because
         /// the other forms are only hidden and would otherwise keep running.
         /// </summary>
         protected override void OnClosing(CancelEventArgs e)
         {
+            // Application.Exit closes each screen, this one too: only a shown one asks, and it
+            // hides before exiting.
+            if (!Visible) return;
             DialogResult result = MessageBox.Show("Voulez-vous vraiment quitter l'application", "Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation);
 
             if (result == DialogResult.No)
@@ -121,6 +128,7 @@ namespace TELVEVIO
             }
             else if (result == DialogResult.Yes)
             {
+                Hide();
                 Application.Exit();
             }
         }

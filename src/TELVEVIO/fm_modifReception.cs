@@ -130,8 +130,8 @@ namespace TELVEVIO
 
                     dgv_modifReceptionProduit.Rows.Add(lecteur.GetValue(0).ToString(), lecteur.GetValue(1).ToString(), lecteur.GetValue(2).ToString(), lecteur.GetValue(3).ToString(), lecteur.GetValue(4).ToString(), lecteur.GetValue(5).ToString(), lecteur.GetValue(6).ToString(), 1, "Supprimer");
                     lecteur.Close();
-                    Connexion.Close();
                 }
+                Connexion.Close();
             }
         }
 
@@ -153,13 +153,23 @@ namespace TELVEVIO
         /// <summary>
         /// On Yes, the quantities of the receipt's stored detailEntree rows are taken back from
         /// stock, those rows are deleted and each grid row is reinserted with its quantity added
-        /// to stock, so the stock counts the receipt's lines once. Answering No only opens and
-        /// closes the connection.
+        /// to stock, so the stock counts the receipt's lines once. Answering No, or a quantity that
+        /// is not a whole number, only opens and closes the connection.
         /// </summary>
         private void btn_ModifReceptionValider_Click(object sender, EventArgs e)
         {
             connexion();
             DialogResult btnValider = MessageBox.Show("Avez-vous fini d'entrer tous les produits de cette reception ?", "Attention !", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button2);
+
+            // Each quantity (cell 7) must be a whole number before anything is written.
+            foreach (DataGridViewRow dgv in dgv_modifReceptionProduit.Rows)
+            {
+                if (btnValider == DialogResult.Yes && !int.TryParse(Convert.ToString(dgv.Cells[7].Value), out _))
+                {
+                    MessageBox.Show("La quantité doit être un nombre entier", "Attention !");
+                    btnValider = DialogResult.No;
+                }
+            }
 
             if (btnValider == DialogResult.Yes)
             {
@@ -179,15 +189,14 @@ namespace TELVEVIO
                 commande.Parameters.AddWithValue("@idEntree", tb_modifReceptionId.Text);
                 commande.ExecuteNonQuery();
 
+                Connexion.Close();
                 connexion();
                 foreach (DataGridViewRow dgv in dgv_modifReceptionProduit.Rows)
                 {
                     commande = new OleDbCommand("Insert Into detailEntree (idEntree, reference, qte) values (@id, @reference, @qte);", Connexion);
                     commande.Parameters.AddWithValue("@id", tb_modifReceptionId.Text);
                     commande.Parameters.AddWithValue("@reference", dgv.Cells[2].Value.ToString());
-                    // Quantity cell 7 must hold an integer string; otherwise Convert.ToInt32
-                    // throws partway through the loop, after earlier rows have already been
-                    // written.
+                    // Quantity cell 7 holds an integer string, checked before the first write.
                     commande.Parameters.AddWithValue("@qte", Convert.ToInt32(dgv.Cells[7].Value.ToString()));
                     commande.ExecuteNonQuery();
 
@@ -363,13 +372,19 @@ namespace TELVEVIO
         /// </summary>
         protected override void OnClosing(CancelEventArgs e)
         {
+            // Application.Exit closes each screen, this one too: only a shown one asks, and it
+            // hides before exiting.
+            if (!Visible) return;
             DialogResult choix;
             choix = MessageBox.Show("Voulez-vous vraiment quitter l'application", "Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation);
 
             if (choix == DialogResult.No)
                 e.Cancel = true;
             else
+            {
+                Hide();
                 Application.Exit();
+            }
         }
         #endregion
     }

@@ -30,8 +30,6 @@ namespace TELVEVIO
         {
             // Connexion BDD
             string chaineConnexion = "Provider=Microsoft.ACE.OLEDB.12.0;" + "Data Source=raar.accdb";
-            // This connection and the one opened on validation are left open; only the list
-            // refresh closes its own.
             Connexion = new OleDbConnection(chaineConnexion);
             Connexion.Open();
             cb_receptionFournisseur.Items.Clear();
@@ -45,6 +43,8 @@ namespace TELVEVIO
             }
             if (cb_receptionFournisseur.Items.Count > 0)
                 cb_receptionFournisseur.SelectedIndex = 0;
+            Curseur.Close();
+            Connexion.Close();
             dgv_journalReception.Rows.Clear();
             // Setting the start date 30 days back raises ValueChanged, which loads the list; if
             // the value is already equal no event fires and the grid stays empty.
@@ -77,6 +77,8 @@ namespace TELVEVIO
                 fproduit.Show();
                 this.Hide();
             }
+            Curseur.Close();
+            Connexion.Close();
         }
 
         private void cb_receptionFournisseur_SelectedIndexChanged(object sender, EventArgs e)
@@ -112,7 +114,7 @@ namespace TELVEVIO
             5 = colonne "modifier" 
             */
             if (dgv_journalReception.RowCount > 0)
-                if (e.ColumnIndex == 5)
+                if (e.ColumnIndex == 5 && e.RowIndex >= 0)
                 {  //Mise à jour réception
                     fm_modifReception fmodifReception = new fm_modifReception();
                     // Cell 2 holds Entree.id, the invoice number, which identifies the reception
@@ -138,13 +140,16 @@ namespace TELVEVIO
         }
        //confirmation à la fermeture de la fenêtre
           protected override void OnClosing(CancelEventArgs e)
-        { DialogResult result = MessageBox.Show("Voulez-vous vraiment quitter l'application", "Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
+        { // Application.Exit closes each screen, this one too: only a shown one asks, and it
+        // hides before exiting.
+        if (!Visible) return;
+        DialogResult result = MessageBox.Show("Voulez-vous vraiment quitter l'application", "Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
         // Answering Yes exits the whole application, since the other screens are only hidden, not
         // closed.
         if (result == DialogResult.No)  //Operation annuler
         { e.Cancel = true; }
         else //Operation confirmer
-        { Application.Exit(); } }
+        { Hide(); Application.Exit(); } }
 
     }
 }

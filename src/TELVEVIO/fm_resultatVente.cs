@@ -101,11 +101,11 @@ namespace TELVEVIO
                 while (dr.Read())
                 {
                     sw.WriteLine("<Produit>");
-                    sw.WriteLine("\t<Famille>{0}</Famille>", dr[0]);
-                    sw.WriteLine("\t<Designation>{0}</Designation>", dr[1]);
-                    sw.WriteLine("\t<Nom>{0}</Nom>", dr[2]);
-                    sw.WriteLine("\t<Reference>{0}</Reference>", dr[3]);
-                    sw.WriteLine("\t<Gencode>{0}</Gencode>", dr[4]);
+                    sw.WriteLine("\t<Famille>{0}</Famille>", System.Security.SecurityElement.Escape(dr[0].ToString()));
+                    sw.WriteLine("\t<Designation>{0}</Designation>", System.Security.SecurityElement.Escape(dr[1].ToString()));
+                    sw.WriteLine("\t<Nom>{0}</Nom>", System.Security.SecurityElement.Escape(dr[2].ToString()));
+                    sw.WriteLine("\t<Reference>{0}</Reference>", System.Security.SecurityElement.Escape(dr[3].ToString()));
+                    sw.WriteLine("\t<Gencode>{0}</Gencode>", System.Security.SecurityElement.Escape(dr[4].ToString()));
                     sw.WriteLine("\t<prixHT>{0}</prixHT>", dr[5]);
                     sw.WriteLine("\t<prixTTC>{0}</prixTTC>", dr[6]);
                     sw.WriteLine("\t<Tva>{0}</Tva>", dr[7]);

@@ -195,6 +195,9 @@ namespace TELVEVIO
         //confirmation à la fermeture de la fenêtre
         protected override void OnClosing(CancelEventArgs e)
         {
+            // Application.Exit closes each screen, this one too: only a shown one asks, and it
+            // hides before exiting.
+            if (!Visible) return;
             DialogResult result = MessageBox.Show("Voulez-vous vraiment quitter l'application", "Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
             if (result == DialogResult.No)
             {
@@ -202,6 +205,7 @@ namespace TELVEVIO
             }
             else
             {
+                Hide();
                 Application.Exit();
             }
         }
