@@ -46,8 +46,8 @@ namespace TELVEVIO
 
 		private void btn_reception_Click(object sender, EventArgs e)
 		{
-			fm_reception fm_reception = new fm_reception();
-			fm_reception.Show();
+			fm_reception reception = new fm_reception();
+			reception.Show();
 			Hide();
 		}
 
@@ -58,15 +58,15 @@ namespace TELVEVIO
 
 		private void btn_accueil_vente_Click(object sender, EventArgs e)
 		{
-			fm_vente fm_vente = new fm_vente();
-			fm_vente.Show();
+			fm_vente vente = new fm_vente();
+			vente.Show();
 			Hide();
 		}
 
-		private void btn_accueil_ajouter_Click(object sender, EventArgs e)
+		private void btn_accueil_gestion_Click(object sender, EventArgs e)
 		{
-			fm_gestion fm_gestion = new fm_gestion();
-			fm_gestion.Show();
+			fm_gestion gestion = new fm_gestion();
+			gestion.Show();
 			Hide();
 		}
 
@@ -77,14 +77,14 @@ namespace TELVEVIO
 
 		private void btn_resultatVente_Click(object sender, EventArgs e)
 		{
-			fm_resultatVente fm_resultatVente = new fm_resultatVente();
-			fm_resultatVente.Show();
+			fm_resultatVente resultatVente = new fm_resultatVente();
+			resultatVente.Show();
 		}
 
 		private void btn_resultatReception_Click(object sender, EventArgs e)
 		{
-			fm_resultatReception fm_resultatReception = new fm_resultatReception();
-			fm_resultatReception.Show();
+			fm_resultatReception resultatReception = new fm_resultatReception();
+			resultatReception.Show();
 		}
 
 		public static bool FtpUpload(Uri uri, System.Net.NetworkCredential credentials, System.IO.FileInfo fileInfo)
@@ -95,15 +95,15 @@ namespace TELVEVIO
 			ftpWebRequest.UseBinary = true;
 			ftpWebRequest.KeepAlive = false;
 			ftpWebRequest.UsePassive = true;
-			byte[] array = new byte[2048];
+			byte[] tampon = new byte[2048];
 			int count;
 			using (System.IO.Stream stream = ftpWebRequest.GetRequestStream())
 			{
 				using (System.IO.FileStream fileStream = System.IO.File.OpenRead(fileInfo.FullName))
 				{
-					while ((count = fileStream.Read(array, 0, array.Length)) > 0)
+					while ((count = fileStream.Read(tampon, 0, tampon.Length)) > 0)
 					{
-						stream.Write(array, 0, count);
+						stream.Write(tampon, 0, count);
 					}
 				}
 			}
@@ -144,8 +144,8 @@ namespace TELVEVIO
 
 		private void btn_journalVente_Click(object sender, EventArgs e)
 		{
-			fm_journalVente fm_journalVente = new fm_journalVente();
-			fm_journalVente.Show();
+			fm_journalVente journalVente = new fm_journalVente();
+			journalVente.Show();
 		}
 
 		protected override void Dispose(bool disposing)
@@ -159,7 +159,7 @@ namespace TELVEVIO
 
 		private void InitializeComponent()
 		{
-			System.ComponentModel.ComponentResourceManager componentResourceManager = new System.ComponentModel.ComponentResourceManager(typeof(fm_accueil));
+			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(fm_accueil));
 			gb_client = new GroupBox();
 			btn_accueil_vente = new Button();
 			gb_gestion = new GroupBox();
@@ -248,7 +248,7 @@ namespace TELVEVIO
 			btn_accueil_gestion.TabIndex = 1;
 			btn_accueil_gestion.Text = "Gestion";
 			btn_accueil_gestion.UseVisualStyleBackColor = true;
-			btn_accueil_gestion.Click += btn_accueil_ajouter_Click;
+			btn_accueil_gestion.Click += btn_accueil_gestion_Click;
 			btn_reception.Font = new Font("Microsoft Sans Serif", 11.25f, FontStyle.Bold, GraphicsUnit.Point, 0);
 			btn_reception.Location = new Point(295, 65);
 			btn_reception.Name = "btn_reception";
@@ -258,7 +258,7 @@ namespace TELVEVIO
 			btn_reception.UseVisualStyleBackColor = true;
 			btn_reception.Click += btn_reception_Click;
 			menuStrip1.BackColor = SystemColors.AppWorkspace;
-			menuStrip1.Items.AddRange(new ToolStripItem[1]
+			menuStrip1.Items.AddRange(new ToolStripItem[]
 			{
 				fichierToolStripMenuItem
 			});
@@ -267,7 +267,7 @@ namespace TELVEVIO
 			menuStrip1.Size = new Size(1264, 24);
 			menuStrip1.TabIndex = 2;
 			menuStrip1.Text = "menuStrip1";
-			fichierToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[1]
+			fichierToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[]
 			{
 				fermerLapplicationToolStripMenuItem
 			});
@@ -285,7 +285,7 @@ namespace TELVEVIO
 			base.Controls.Add(gb_gestion);
 			base.Controls.Add(gb_client);
 			base.Controls.Add(menuStrip1);
-			base.Icon = (Icon)componentResourceManager.GetObject("$this.Icon");
+			base.Icon = (Icon)resources.GetObject("$this.Icon");
 			base.MainMenuStrip = menuStrip1;
 			base.Name = "fm_accueil";
 			Text = "Gestion de librairie";

@@ -55,8 +55,8 @@ namespace TELVEVIO
 			Connexion.Close();
 			if (tb_connexion_mdp.Text == motDePasse)
 			{
-				fm_vente fm_vente = new fm_vente();
-				fm_vente.Show();
+				fm_vente vente = new fm_vente();
+				vente.Show();
 				Hide();
 			}
 			else
@@ -81,7 +81,7 @@ namespace TELVEVIO
 
 		private void InitializeComponent()
 		{
-			System.ComponentModel.ComponentResourceManager componentResourceManager = new System.ComponentModel.ComponentResourceManager(typeof(fm_connexion));
+			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(fm_connexion));
 			tb_connexion_login = new TextBox();
 			tb_connexion_mdp = new TextBox();
 			btn_connexion = new Button();
@@ -136,7 +136,7 @@ namespace TELVEVIO
 			base.Controls.Add(btn_connexion);
 			base.Controls.Add(tb_connexion_mdp);
 			base.Controls.Add(tb_connexion_login);
-			base.Icon = (Icon)componentResourceManager.GetObject("$this.Icon");
+			base.Icon = (Icon)resources.GetObject("$this.Icon");
 			base.Name = "fm_connexion";
 			Text = "Connexion";
 			base.Load += fm_connexion_Load;
