@@ -356,7 +356,7 @@ namespace TELVEVIO
             this.btn_gestionClient_modifierOk.TabIndex = 9;
             this.btn_gestionClient_modifierOk.Text = "Ok";
             this.btn_gestionClient_modifierOk.UseVisualStyleBackColor = true;
-            this.btn_gestionClient_modifierOk.Click += new System.EventHandler(this.button1_Click);
+            this.btn_gestionClient_modifierOk.Click += new System.EventHandler(this.btn_gestionClient_modifierOk_Click);
             // 
             // cb_gestionClient_modifierIdClient
             // 

@@ -240,7 +240,7 @@ namespace TELVEVIO
             }
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void btn_gestionClient_modifierOk_Click(object sender, EventArgs e)
         {
 
             if (cb_gestionClient_modifierIdClient.Text == "")

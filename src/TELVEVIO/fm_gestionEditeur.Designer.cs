@@ -271,7 +271,7 @@ namespace TELVEVIO
             this.btn_gestionEditeurAjouter.TabIndex = 0;
             this.btn_gestionEditeurAjouter.Text = "Ajouter";
             this.btn_gestionEditeurAjouter.UseVisualStyleBackColor = true;
-            this.btn_gestionEditeurAjouter.Click += new System.EventHandler(this.btn_gestionEditeurAjouter_Click_1);
+            this.btn_gestionEditeurAjouter.Click += new System.EventHandler(this.btn_gestionEditeurAjouter_Click);
             // 
             // label5
             // 

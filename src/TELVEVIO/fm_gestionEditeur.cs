@@ -380,7 +380,7 @@ namespace TELVEVIO
             }
         }
 
-        private void btn_gestionEditeurAjouter_Click_1(object sender, EventArgs e)
+        private void btn_gestionEditeurAjouter_Click(object sender, EventArgs e)
         {
             //On connecte a la base de données
             connexion();

@@ -85,7 +85,7 @@ namespace TELVEVIO
             this.cb_produitDesignation.Name = "cb_produitDesignation";
             this.cb_produitDesignation.Size = new System.Drawing.Size(174, 21);
             this.cb_produitDesignation.TabIndex = 13;
-            this.cb_produitDesignation.SelectedIndexChanged += new System.EventHandler(this.cb_produitDesignation_SelectedIndexChanged_1);
+            this.cb_produitDesignation.SelectedIndexChanged += new System.EventHandler(this.cb_produitDesignation_SelectedIndexChanged);
             // 
             // cb_produitIdDesignation
             // 
@@ -124,7 +124,7 @@ namespace TELVEVIO
             this.cb_produitFamille.Name = "cb_produitFamille";
             this.cb_produitFamille.Size = new System.Drawing.Size(178, 21);
             this.cb_produitFamille.TabIndex = 1;
-            this.cb_produitFamille.SelectedIndexChanged += new System.EventHandler(this.cb_produitFamille_SelectedIndexChanged_1);
+            this.cb_produitFamille.SelectedIndexChanged += new System.EventHandler(this.cb_produitFamille_SelectedIndexChanged);
             // 
             // lb_famille
             // 
@@ -150,7 +150,7 @@ namespace TELVEVIO
             this.btn_produitAjouterNewProd.TabIndex = 17;
             this.btn_produitAjouterNewProd.Text = "Ajouter";
             this.btn_produitAjouterNewProd.UseVisualStyleBackColor = true;
-            this.btn_produitAjouterNewProd.Click += new System.EventHandler(this.btn_produitAjouterNewProd_Click_1);
+            this.btn_produitAjouterNewProd.Click += new System.EventHandler(this.btn_produitAjouterNewProd_Click);
             // 
             // lb_nom
             // 
@@ -326,7 +326,7 @@ namespace TELVEVIO
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.Name = "fm_gestionProduit";
             this.Text = "GestionProduit";
-            this.Load += new System.EventHandler(this.fm_gestionProduit_Load_1);
+            this.Load += new System.EventHandler(this.fm_gestionProduit_Load);
             this.groupBox2.ResumeLayout(false);
             this.groupBox2.PerformLayout();
             this.gb_gestionProduitAjouter.ResumeLayout(false);

@@ -93,7 +93,7 @@ namespace TELVEVIO
             this.Hide();
         }
 
-        private void cb_produitFamille_SelectedIndexChanged_1(object sender, EventArgs e) /* Efface les désignations pour les refaire selon le choix de la famille */
+        private void cb_produitFamille_SelectedIndexChanged(object sender, EventArgs e) /* Efface les désignations pour les refaire selon le choix de la famille */
         {
             // Each visible list has a hidden twin holding the ids, filled row by row in the same
             // order, so the same index gives the matching id. This must run before the query
@@ -122,7 +122,7 @@ namespace TELVEVIO
             Connexion.Close();
         }
 
-        private void fm_gestionProduit_Load_1(object sender, EventArgs e) /* Rempli les combobox Familles et désignations avec leurs Id */
+        private void fm_gestionProduit_Load(object sender, EventArgs e) /* Rempli les combobox Familles et désignations avec leurs Id */
         {
             /* Remplissage des Familles*/
             string connectionString = "Provider=Microsoft.ACE.OLEDB.12.0;Data Source=raar.accdb";
@@ -192,7 +192,7 @@ namespace TELVEVIO
         /// <summary>
         /// Keeps the hidden designation id on the same row as the chosen name.
         /// </summary>
-        private void cb_produitDesignation_SelectedIndexChanged_1(object sender, EventArgs e) /* Fait coinciders le combobox ID avec celui du visuel */
+        private void cb_produitDesignation_SelectedIndexChanged(object sender, EventArgs e) /* Fait coinciders le combobox ID avec celui du visuel */
         {
             cb_produitIdDesignation.SelectedIndex = cb_produitDesignation.SelectedIndex;
         }
@@ -206,7 +206,7 @@ namespace TELVEVIO
             tb_produitIdTVA.Text = cb_produitIdTVA.Text;
         }
 
-        private void btn_produitAjouterNewProd_Click_1(object sender, EventArgs e) /* Ajoute le produit dans la base de donnée */
+        private void btn_produitAjouterNewProd_Click(object sender, EventArgs e) /* Ajoute le produit dans la base de donnée */
         {
             // Checks run in this order and only the first empty field is reported.
             if (cb_produitDesignation.Text == "")

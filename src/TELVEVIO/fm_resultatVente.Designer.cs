@@ -90,7 +90,7 @@ namespace TELVEVIO
             this.dtp_resultatVente_dateDebut.Name = "dtp_resultatVente_dateDebut";
             this.dtp_resultatVente_dateDebut.Size = new System.Drawing.Size(200, 20);
             this.dtp_resultatVente_dateDebut.TabIndex = 8;
-            this.dtp_resultatVente_dateDebut.ValueChanged += new System.EventHandler(this.dateTimePicker1_ValueChanged);
+            this.dtp_resultatVente_dateDebut.ValueChanged += new System.EventHandler(this.dtp_resultatVente_dateDebut_ValueChanged);
             // 
             // btn_resultatImprim
             // 

@@ -23,7 +23,7 @@ namespace TELVEVIO
             
         }
 
-        private void dateTimePicker1_ValueChanged(object sender, EventArgs e)
+        private void dtp_resultatVente_dateDebut_ValueChanged(object sender, EventArgs e)
         {
            
         }
