@@ -151,11 +151,10 @@ namespace TELVEVIO
                 // associations and 10 suppliers give 30 comparisons.
                 while ( j <= dgv_gestionEditeurModif.Rows.Count-1)
                 {
-                        //On crée une case a cocher
-                        DataGridViewCheckBoxCell celluleS = new DataGridViewCheckBoxCell();
+                        //On prend la case a cocher
                         // Column 2 is the checkbox column (name, id, checkbox in the designer).
                         // Changing the column order breaks this cast.
-                        celluleS = (DataGridViewCheckBoxCell)dgv_gestionEditeurModif.Rows[j].Cells[2];
+                        DataGridViewCheckBoxCell celluleS = (DataGridViewCheckBoxCell)dgv_gestionEditeurModif.Rows[j].Cells[2];
 
                         //Si l'id associé est égal à l'id du fournisseur alors on coche la case
                         if ((dgv_gestionEditeurAsso.Rows.Count != 0 ))
@@ -218,8 +217,7 @@ namespace TELVEVIO
                 {
 
                     //On initialise la check box
-                    DataGridViewCheckBoxCell celluleSFinal = new DataGridViewCheckBoxCell();
-                    celluleSFinal = (DataGridViewCheckBoxCell)dgv_gestionEditeurModif.Rows[i].Cells[2];
+                    DataGridViewCheckBoxCell celluleSFinal = (DataGridViewCheckBoxCell)dgv_gestionEditeurModif.Rows[i].Cells[2];
 
                     //Si la case est cocher
                     if (celluleSFinal.FormattedValue.Equals(true))
@@ -431,10 +429,9 @@ namespace TELVEVIO
                 while (i <= dgv_gestionEditeurAjout.RowCount - 1)
                 {
                     //On récupère la datagridview
-                    DataGridViewCheckBoxCell celluleSFinal = new DataGridViewCheckBoxCell();
                     // As on the Modifier tab, cell 2 is the checkbox and cell 1 holds the supplier
                     // id.
-                    celluleSFinal = (DataGridViewCheckBoxCell)dgv_gestionEditeurAjout.Rows[i].Cells[2];
+                    DataGridViewCheckBoxCell celluleSFinal = (DataGridViewCheckBoxCell)dgv_gestionEditeurAjout.Rows[i].Cells[2];
 
                     //Si une case est cocher
                     if (celluleSFinal.FormattedValue.Equals(true))
